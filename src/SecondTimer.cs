@@ -34,7 +34,7 @@ namespace MrMix
                 }
 
                 // DateTime.Now.Second runs 0 to 59, so a target of 60 is never reached; this
-                // branch only rearms, and the next call picks a fresh target.
+                // branch waits for the turn of the minute.
                 if (timeOut != 60)
                 {
                     if (DateTime.Now.Second >= timeOut && dyntimer != 0)
@@ -44,9 +44,9 @@ namespace MrMix
 
                     }
                 }
-                else
+                else if (DateTime.Now.Second != 59 && dyntimer != 0)
                 {
-                    timeOut = 1;
+                    dyntimer -= 1;
                     newtimeOut = true;
                 }
            
